@@ -1,5 +1,5 @@
 using Microsoft.Win32;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 using System.Windows;
